@@ -11,11 +11,11 @@ namespace Demo.Entity
         /// <summary>
         /// 结算信息
         /// </summary>
-        public SettleInfo settleInfo { get; set; }
+        public SettlementInfo settleInfo { get; set; }
 
         /// <summary>
         /// 结算详情
         /// </summary>
-        public List<SettleDetail> settleDetail { get; set; }
+        public List<SettlementFundItem> settleDetail { get; set; }
     }
 }

@@ -11,17 +11,17 @@ namespace Demo.Entity
         /// <summary>
         /// 结算信息
         /// </summary>
-        public SetlInfo setlinfo { get; set; }
+        public SettlementInfo setlinfo { get; set; }
 
         /// <summary>
         /// 结算明细
         /// </summary>
-        public SetlDetail setldetail { get; set; }
+        public SettlementFundItem setldetail { get; set; }
 
         /// <summary>
         /// 结算分割信息
         /// </summary>
-        public List<DetlCutInfo> detlcutinfo { get; set; }
+        public List<DetailCutInfo> detlcutinfo { get; set; }
 
 
     }
